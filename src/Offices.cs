@@ -1,0 +1,92 @@
+using Mono.Data.Sqlite;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Builds the searchable office list from the database, one prefab instance per row.
+/// </summary>
+public class Offices : MonoBehaviour{
+    public GameObject listPrefab;
+    public Transform parent;
+
+    public InputField searchField;
+
+    public List<GameObject> lists;
+
+    public void Start(){
+        // Start can be run again to rebuild; earlier rows are destroyed first so entries are not
+        // duplicated.
+        if(lists.Count != 0){
+            foreach(GameObject list in lists){
+                Destroy(list, 0);
+            }
+            lists.Clear();
+        }
+        
+        IDbConnection dbConnection = OpenDatabase.CreateAndOpenDatabase();
+        
+        IDbCommand dbCommand4 = dbConnection.CreateCommand();
+        // Column order is fixed by index below: 0 id, 1 name, 2 description, 3 image path, 4
+        // level, 5 department.
+        dbCommand4.CommandText = "SELECT * FROM offices order by name";
+        IDataReader reader4 = dbCommand4.ExecuteReader();
+        
+        while(reader4.Read()){
+            int id = reader4.GetInt32(0);
+            string name = reader4.GetString(1);
+            string description = reader4.GetString(2);
+            string imagePath = reader4.GetString(3);
+            string level = reader4.GetString(4);
+            string department = reader4.GetString(5);
+
+            GameObject list = Instantiate(listPrefab, parent);
+            list.name = name;
+            list.GetComponentInChildren<OfficesList>().id = id;
+            list.GetComponentInChildren<OfficesList>().namePrefab.GetComponent<Text>().text = name;
+            list.GetComponentInChildren<OfficesList>().descriptionPrefab.GetComponent<Text>().text = description;
+            list.GetComponentInChildren<OfficesList>().levelPrefab.GetComponent<Text>().text = level;
+            list.GetComponentInChildren<OfficesList>().deparmentLocationPrefab.GetComponent<Text>().text = department;
+
+            // The literal "none" marks a row without an image; the prefab's default sprite is
+            // kept.
+            if(imagePath != "none"){
+                Sprite spri = Resources.Load<Sprite>(imagePath);
+                list.GetComponentInChildren<OfficesList>().imagePrefab.GetComponent<Image>().sprite = spri;
+            }
+
+            list.SetActive(true);
+            lists.Add(list);
+        }
+        dbConnection.Close();
+    }
+
+    private IDbConnection CreateAndOpenDatabase(){
+        var connection = new SqliteConnection("URI=file:MyDatabase.sqlite");
+        connection.Open();
+
+        return connection;
+    }
+
+    /// <summary>
+    /// Case-insensitive substring match on name or description; an empty search matches and shows
+    /// every row.
+    /// </summary>
+    public void Search(){
+        string searchText = searchField.text.ToLower();
+        int textLength = searchText.Length;
+
+        int index = 0;
+        foreach(GameObject list in lists){
+            index++;
+            if(list.GetComponentInChildren<OfficesList>().namePrefab.GetComponent<Text>().text.ToLower().Contains(searchText) || list.GetComponentInChildren<OfficesList>().descriptionPrefab.GetComponent<Text>().text.ToLower().Contains(searchText)){
+                list.SetActive(true);
+            }
+            else{
+                list.SetActive(false);
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace TMPro.Examples
+{
+
+    public class DropdownSample : MonoBehaviour
+    {
+        [SerializeField] private TextMeshProUGUI text;
+        [SerializeField] private TMP_Dropdown dropdownWithoutPlaceholder;
+        [SerializeField] private TMP_Dropdown dropdownWithPlaceholder;
+
+        public void OnButtonClick()
+        {
+            // A value of -1 means no selection, which only the placeholder dropdown can report, so
+            // only it is checked.
+            text.text = dropdownWithPlaceholder.value > -1
+                ? "Selected values:" + "\n" + dropdownWithoutPlaceholder.value + " - " + dropdownWithPlaceholder.value
+                : "Error: Please make a selection";
+        }
+    }
+}
