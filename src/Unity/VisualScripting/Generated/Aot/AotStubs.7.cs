@@ -4,8 +4,7 @@ using UnityEngine.Scripting;
 namespace Unity.VisualScripting.Generated.Aot
 {
     // This class will never be used; it is here only for generating code for AOT.
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method applies one operator to default UnityEngine.Object values, so the operator

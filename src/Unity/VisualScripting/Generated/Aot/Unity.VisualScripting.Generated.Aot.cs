@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// return.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Each method carries its own Preserve attribute so it survives stripping as a member, not
