@@ -97,6 +97,16 @@ namespace UnityEngine
 
         internal static void Added(Component component)
         {
+            // Unity's serializer gives a script's saved fields values: empty lists and strings, not null.
+            for (Type t = component.GetType(); t.Assembly != typeof(FrameLoop).Assembly; t = t.BaseType)
+            {
+                foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!Serialized(field) || field.GetValue(component) != null) continue;
+                    if (field.FieldType == typeof(string)) field.SetValue(component, "");
+                    else if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>)) field.SetValue(component, Activator.CreateInstance(field.FieldType));
+                }
+            }
             if (component is MonoBehaviour mb && building == 0 && component.gameObject.activeInHierarchy) Awake(mb);
         }
 
