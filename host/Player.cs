@@ -101,7 +101,7 @@ public static class Player
             GameObject window = ui.GetChild(i).gameObject;
             if (!window.activeInHierarchy || window.name == "Templates") continue;
             string[] texts = Texts(window).ToArray();
-            if (texts.Length > 0 || window.transform.childCount > 0) screen.AppendLine($"[{window.name}] {string.Join(" | ", texts)}");
+            if (texts.Length > 0) screen.AppendLine($"[{window.name}] {string.Join(" | ", texts)}");
         }
         return screen.ToString().TrimEnd();
     }
@@ -109,7 +109,7 @@ public static class Player
     static IEnumerable<string> Texts(GameObject o)
     {
         if (!o.activeInHierarchy) yield break;
-        if (o.TryGetComponent(out Text text) && text.text != "") yield return text.text;
+        if (o.TryGetComponent(out Text text) && text.text != "" && text.color.a > 0) yield return text.text;
         if (o.TryGetComponent(out TMP_Text tmp) && tmp.text != "") yield return tmp.text;
         if (o.TryGetComponent(out Button _) && o.transform.childCount == 0) yield return "<" + o.name + ">";
         for (int i = 0; i < o.transform.childCount; i++)

@@ -85,7 +85,7 @@ public static class Scenes
         int[][] rooms = { new[] { 101, 102, 103, 199 }, new[] { 201, 202 }, new[] { 301, 302 }, new[] { 401 }, new[] { 501 }, new[] { 601 } };
         for (int i = 0; i < 6; i++)
         {
-            for (int k = 0; k < rooms[i].Length; k++) Room(rooms[i][k], levels[i], -20 + 12 * k, 10, buttons, map);
+            for (int k = 0; k < rooms[i].Length; k++) Room(rooms[i][k], levels[i], -20 + 12 * k + 3 * i, 10, buttons, map);
         }
         Amenity(1, levels[0], -8);
         Amenity(2, levels[1], 8);
@@ -139,7 +139,7 @@ public static class Scenes
         categoryList.DepartmentListPrefab = departmentRow.gameObject;
         categoryList.AmenitiesListPrefab = amenityRow.gameObject;
         ProfessorList closeList = Obj("Close Category List", categoryList.transform).AddComponent<ProfessorList>();
-        Btn("Close Category List", closeList.transform, closeList.CloseParentPopup);
+        closeList.gameObject.AddComponent<Button>().onClick.AddListener(closeList.CloseParentPopup);
         Category categoryRow = Row("Category Row", templates, categoryList.gameObject).AddComponent<Category>();
         categoryRow.namePrefab = Text("Name", categoryRow.transform).gameObject;
         categoryRow.ItemCountPrefab = Text("Count", categoryRow.transform).gameObject;
@@ -168,7 +168,7 @@ public static class Scenes
         saveProfessor.EprofessorDescription = editForm.descriptionPrefab.GetComponent<InputField>().textComponent.gameObject;
         saveProfessor.EprofessorDepartment = editDepartment;
         saveProfessor.EprofessorOffice = editOffice;
-        Btn("Save Professor", saveProfessor.transform, saveProfessor.OnClickSaveButton);
+        saveProfessor.gameObject.AddComponent<Button>().onClick.AddListener(saveProfessor.OnClickSaveButton);
         Btn("Close Edit Form", editForm.transform, editForm.GetComponent<Popup>().Close);
 
         DeleteClickHandler deleteForm = Popup("Delete Confirm", templates, "Untagged").AddComponent<DeleteClickHandler>();
@@ -187,7 +187,7 @@ public static class Scenes
         saveOffice.EOfficeDescription = officeForm.descriptionPrefab.GetComponent<InputField>().textComponent.gameObject;
         saveOffice.EOfficeLevel = officeForm.levelPrefab;
         saveOffice.EOfficeDepartment = officeForm.deparmentLocationPrefab;
-        Btn("Save Office", saveOffice.transform, saveOffice.OnClickSaveButtonForOffice);
+        saveOffice.gameObject.AddComponent<Button>().onClick.AddListener(saveOffice.OnClickSaveButtonForOffice);
         Btn("Close Office Form", officeForm.transform, officeForm.GetComponent<Popup>().Close);
 
         GameObject loginSuccess = Popup("Login Success", templates, "Untagged");
@@ -226,6 +226,7 @@ public static class Scenes
         buttons.rawImage = Obj("Fade Video", buttons.background.transform).AddComponent<RawImage>();
         buttons.rawImage.color = new Color(1, 1, 1, 0);
         buttons.text = Text("Fade Text", buttons.background.transform);
+        buttons.text.color = new Color(1, 1, 1, 0);
 
         buttons.categoryWindow = Window("Category Window", ui, false);
         CategoryManager categories = buttons.categoryWindow.AddComponent<CategoryManager>();

@@ -81,7 +81,7 @@ public class Level : MonoBehaviour
                 SelectedOfficeDirection.instance.aIDestinationSetter.target = SelectedOfficeDirection.instance.previousStairsTarget;
             } else
             {
-                SelectedOfficeDirection.instance.aIDestinationSetter.target = MapManager.officesListTransform[InformationWindow.selectedIndex];
+                SelectedOfficeDirection.instance.aIDestinationSetter.target = InformationWindow.isDepartment ? DepartmentsInfo.departmentsList[InformationWindow.selectedIndex].location : MapManager.officesListTransform[InformationWindow.selectedIndex];
             }
             
         }

@@ -97,8 +97,8 @@ public class MapManager : MonoBehaviour{
             for (int i = 0; i < DepartmentsInfo.departmentsList.Count; i++){
                 if (DepartmentsInfo.departmentsList[i].departmentName == infoWindow.officePrefab.GetComponent<Text>().text && DepartmentsInfo.departmentsList[i].level == infoWindow.levelPrefab.GetComponent<Text>().text){
                     InformationWindow.selectedLevel = DepartmentsInfo.departmentsList[i].level;
-                    // Here selectedIndex indexes departmentsList, not officesList, which matters
-                    // to any code that later reads it as an office index.
+                    // Here selectedIndex indexes departmentsList, not officesList; readers check
+                    // isDepartment.
                     InformationWindow.selectedIndex = i;
                     focalPoint.transform.position = new Vector3(DepartmentsInfo.departmentsList[i].location.transform.position.x, focalPoint.transform.position.y, focalPoint.transform.position.z);
                     cam.orthographicSize =  4;

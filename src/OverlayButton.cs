@@ -297,9 +297,7 @@ public class OverlayButton : MonoBehaviour
 
             AstarPath.active.Scan();
 
-            // selectedIndex must be an office index here; a department selection would point into
-            // the wrong list.
-            aIDestinationSetter.target = MapManager.officesListTransform[InformationWindow.selectedIndex];
+            aIDestinationSetter.target = InformationWindow.isDepartment ? DepartmentsInfo.departmentsList[InformationWindow.selectedIndex].location : MapManager.officesListTransform[InformationWindow.selectedIndex];
         }
         else if(GotoLevel.instance.level == "Level 3")
         {
@@ -307,7 +305,7 @@ public class OverlayButton : MonoBehaviour
 
             AstarPath.active.Scan();
 
-            aIDestinationSetter.target = MapManager.officesListTransform[InformationWindow.selectedIndex];
+            aIDestinationSetter.target = InformationWindow.isDepartment ? DepartmentsInfo.departmentsList[InformationWindow.selectedIndex].location : MapManager.officesListTransform[InformationWindow.selectedIndex];
         }
         else if(GotoLevel.instance.level == "Level 4")
         {
@@ -315,7 +313,7 @@ public class OverlayButton : MonoBehaviour
 
             AstarPath.active.Scan();
         
-            aIDestinationSetter.target = MapManager.officesListTransform[InformationWindow.selectedIndex];
+            aIDestinationSetter.target = InformationWindow.isDepartment ? DepartmentsInfo.departmentsList[InformationWindow.selectedIndex].location : MapManager.officesListTransform[InformationWindow.selectedIndex];
         }
         else if(GotoLevel.instance.level == "Level 5")
         {
@@ -323,7 +321,7 @@ public class OverlayButton : MonoBehaviour
 
             AstarPath.active.Scan();
             
-            aIDestinationSetter.target = MapManager.officesListTransform[InformationWindow.selectedIndex];
+            aIDestinationSetter.target = InformationWindow.isDepartment ? DepartmentsInfo.departmentsList[InformationWindow.selectedIndex].location : MapManager.officesListTransform[InformationWindow.selectedIndex];
         }
         else if(GotoLevel.instance.level == "Level 6")
         {
@@ -331,7 +329,7 @@ public class OverlayButton : MonoBehaviour
 
             AstarPath.active.Scan();
 
-            aIDestinationSetter.target = MapManager.officesListTransform[InformationWindow.selectedIndex];
+            aIDestinationSetter.target = InformationWindow.isDepartment ? DepartmentsInfo.departmentsList[InformationWindow.selectedIndex].location : MapManager.officesListTransform[InformationWindow.selectedIndex];
         }
     }
     public void CloseGoToLevelWindow()

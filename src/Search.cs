@@ -164,10 +164,9 @@ public class Search : MonoBehaviour
             {
                 if (list.TryGetComponent(out ProfessorList professorList))
                 {
-                    if (professorList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery))
+                    if (professorList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery) && count < 8)
                     {
-                        // At most 8 matches are shown. Matches past the cap are not hidden here,
-                        // so one shown by an earlier query can stay visible.
+                        // At most 8 matches are shown; the matches past the cap are hidden.
                         if (count < 8)
                         {
                             list.SetActive(true);
@@ -181,7 +180,7 @@ public class Search : MonoBehaviour
                 }
                 else if (list.TryGetComponent(out OfficesList officesList))
                 {
-                    if (officesList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery))
+                    if (officesList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery) && count < 8)
                     {
                     if (count < 8)
                         {
@@ -196,7 +195,7 @@ public class Search : MonoBehaviour
                 }
                 else if (list.TryGetComponent(out DepartmentsList categoryList))
                 {
-                    if (categoryList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery))
+                    if (categoryList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery) && count < 8)
                     {
                         if (count < 8)
                         {

@@ -180,9 +180,7 @@ public class SelectedOfficeDirection : MonoBehaviour
                 CEAFABldgNavigation();
             }
             OverlayButton.instance.goToLevelWindow.GetComponent<GotoLevel>().textGotoLevelPrefab.GetComponent<Text>().text = $"2. Go up to Level 3";
-            // Unlike the person and office branches, this appends to the existing overlay text
-            // instead of replacing it.
-            OverlayButton.instance.text.text += $" Level 3";
+            OverlayButton.instance.text.text = $"Going to Level 3";
             OverlayButton.instance.goToLevelWindow.GetComponent<GotoLevel>().level = "Level 3";
             OverlayButton.instance.OpenGoToLevelWindow();
         }
@@ -193,7 +191,7 @@ public class SelectedOfficeDirection : MonoBehaviour
                 NudasRegalaBldgNavigation();
             }
             OverlayButton.instance.goToLevelWindow.GetComponent<GotoLevel>().textGotoLevelPrefab.GetComponent<Text>().text = $"2. Go up to Level 4";
-            OverlayButton.instance.text.text += $" Level 4";
+            OverlayButton.instance.text.text = $"Going to Level 4";
             OverlayButton.instance.goToLevelWindow.GetComponent<GotoLevel>().level = "Level 4";
             OverlayButton.instance.OpenGoToLevelWindow();
         }

@@ -42,15 +42,14 @@ public class ToolManager : MonoBehaviour
         IDbConnection dbConnection = OpenDatabase.CreateAndOpenDatabase();
         //create command
         IDbCommand cmnd = dbConnection.CreateCommand();
-        // Stays 0 unless a matching office is on "Level 2"; any other level stores 0.
+        // The matching office's level: "Level 3" stores 3; stays 0 when no office matches.
         int level = 0;
         for (int i = 0; i < MapManager.officesList.Count; i++)
         {
-            // A match needs room name, department and level to agree with the selected dropdown
-            // texts.
-            if (MapManager.officesList[i].RoomName == professorOffice.options[professorOffice.value].text && MapManager.officesList[i].Department == (professorDepartment.options[professorDepartment.value].text) && MapManager.officesList[i].Level == "Level 2")
+            // A match needs room name and department to agree with the selected dropdown texts.
+            if (MapManager.officesList[i].RoomName == professorOffice.options[professorOffice.value].text && MapManager.officesList[i].Department == (professorDepartment.options[professorDepartment.value].text))
             {
-                level = 2;
+                int.TryParse(MapManager.officesList[i].Level.Replace("Level ", ""), out level);
             }
         }
         // imagepath is always written as 'none'. UI text goes in through parameters and is never
