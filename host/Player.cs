@@ -96,13 +96,16 @@ public static class Player
             if (room != null && room.gameObject.activeInHierarchy) screen.AppendLine($"room {room.RoomID} '{room.GetComponentInChildren<TextMeshProUGUI>().text}' {room.Level} ({room.Department})");
         }
         Transform ui = Scenes.overlay.transform;
+        List<string> buttons = new List<string>();
         for (int i = 0; i < ui.childCount; i++)
         {
             GameObject window = ui.GetChild(i).gameObject;
             if (!window.activeInHierarchy || window.name == "Templates") continue;
             string[] texts = Texts(window).ToArray();
-            if (texts.Length > 0) screen.AppendLine($"[{window.name}] {string.Join(" | ", texts)}");
+            if (texts.Length == 1 && texts[0] == "<" + window.name + ">") buttons.Add(texts[0]);
+            else if (texts.Length > 0) screen.AppendLine($"[{window.name}] {string.Join(" | ", texts)}");
         }
+        screen.AppendLine("buttons " + string.Join(" ", buttons));
         return screen.ToString().TrimEnd();
     }
 
