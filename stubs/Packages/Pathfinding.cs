@@ -26,7 +26,6 @@ namespace Pathfinding
     public abstract class Path
     {
         bool calculated;
-        public List<Vector3> vectorPath = new List<Vector3>();
 
         protected abstract void Calculate();
 
@@ -65,7 +64,6 @@ namespace Pathfinding
             {
                 if (chosenTarget < 0 || Vector3.Distance(start, targets[i]) < Vector3.Distance(start, targets[chosenTarget])) chosenTarget = i;
             }
-            if (chosenTarget >= 0) vectorPath = Line(start, targets[chosenTarget]);
         }
     }
 

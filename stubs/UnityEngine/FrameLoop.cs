@@ -329,7 +329,7 @@ namespace UnityEngine
         public static float deltaTime => FrameLoop.step;
     }
 
-    public enum KeyCode { None = 0, Tab = 9, Return = 13, Escape = 27, Space = 32, RightShift = 303, LeftShift = 304 }
+    public enum KeyCode { None = 0, Tab = 9, LeftShift = 304 }
 
     public static class Input
     {

@@ -8,7 +8,6 @@ namespace UnityEngine
     {
         public float x, y;
         public Vector2(float x, float y) { this.x = x; this.y = y; }
-        public override string ToString() { return $"({x:F2}, {y:F2})"; }
     }
 
     public struct Vector4

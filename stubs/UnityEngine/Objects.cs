@@ -33,8 +33,6 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public Transform transform { get; private set; }
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
