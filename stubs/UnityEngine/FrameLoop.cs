@@ -48,15 +48,15 @@ namespace UnityEngine
             pressed.Clear();
             if (pendingScene != null) LoadScene();
 
-            foreach (MonoBehaviour mb in Live().Where(mb => mb.awoken && !mb.started && mb.isActiveAndEnabled))
+            foreach (MonoBehaviour mb in Live())
             {
                 if (!mb.awoken || mb.started || !mb.isActiveAndEnabled || mb.destroyed) continue;
                 mb.started = true;
                 if (Call(mb, "Start") is IEnumerator routine) mb.StartCoroutine(routine);
             }
-            foreach (MonoBehaviour mb in Live().Where(mb => mb.started))
+            foreach (MonoBehaviour mb in Live())
             {
-                if (mb.isActiveAndEnabled && !mb.destroyed) Call(mb, "Update");
+                if (mb.started && mb.isActiveAndEnabled && !mb.destroyed) Call(mb, "Update");
             }
             foreach (Invocation invocation in invokes.ToArray())
             {
@@ -98,14 +98,11 @@ namespace UnityEngine
         internal static void Added(Component component)
         {
             // Unity's serializer gives a script's saved fields values: empty lists and strings, not null.
-            for (Type t = component.GetType(); t.Assembly != typeof(FrameLoop).Assembly; t = t.BaseType)
+            foreach (FieldInfo field in SerializedFields(component.GetType()).Where(f => f.DeclaringType.Assembly != typeof(FrameLoop).Assembly))
             {
-                foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (!Serialized(field) || field.GetValue(component) != null) continue;
-                    if (field.FieldType == typeof(string)) field.SetValue(component, "");
-                    else if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>)) field.SetValue(component, Activator.CreateInstance(field.FieldType));
-                }
+                if (field.GetValue(component) != null) continue;
+                if (field.FieldType == typeof(string)) field.SetValue(component, "");
+                else if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>)) field.SetValue(component, Activator.CreateInstance(field.FieldType));
             }
             if (component is MonoBehaviour mb && building == 0 && component.gameObject.activeInHierarchy) Awake(mb);
         }
@@ -270,11 +267,17 @@ namespace UnityEngine
         static void CopyFields(Object source, Object copy, Dictionary<Object, Object> map)
         {
             if (source is Behaviour b) ((Behaviour)copy).enabled = b.enabled;
-            for (Type t = source.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+            foreach (FieldInfo field in SerializedFields(source.GetType())) field.SetValue(copy, CopyValue(field.GetValue(source), map));
+        }
+
+        /// <summary>The fields Unity saves with a component, from its own type down to Component's.</summary>
+        static IEnumerable<FieldInfo> SerializedFields(Type type)
+        {
+            for (Type t = type; t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
             {
                 foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (Serialized(field)) field.SetValue(copy, CopyValue(field.GetValue(source), map));
+                    if (Serialized(field)) yield return field;
                 }
             }
         }
