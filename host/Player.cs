@@ -26,21 +26,34 @@ public static class Player
         if (target.TryGetComponent(out Button button))
         {
             EventSystem.current.SetSelectedGameObject(target);
-            button.onClick.Invoke();
+            Handle(button.onClick.Invoke);
         }
         else if (target.TryGetComponent(out MouseInteraction room))
         {
-            if (room.enabled) room.OnMouseDown();
+            if (room.enabled) Handle(room.OnMouseDown);
         }
         else throw new ArgumentException($"'{name}' is not a button or a room");
         FrameLoop.Step();
+    }
+
+    /// <summary>Unity's event system: an error thrown by an input's handler is logged, and the game goes on.</summary>
+    static void Handle(Action handler)
+    {
+        try
+        {
+            handler();
+        }
+        catch (Exception e)
+        {
+            Debug.LogException(e);
+        }
     }
 
     public static void Type(string name, string text)
     {
         InputField field = Find(name).GetComponent<InputField>() ?? throw new ArgumentException($"'{name}' is not an input field");
         field.Select();
-        field.text = text;
+        Handle(() => field.text = text);
         FrameLoop.Step();
     }
 
@@ -50,9 +63,14 @@ public static class Player
         if (target.TryGetComponent(out Dropdown dropdown))
         {
             int index = dropdown.options.FindIndex(o => o.text == option);
-            dropdown.value = index >= 0 ? index : int.Parse(option);
+            int value = index >= 0 ? index : int.Parse(option);
+            Handle(() => dropdown.value = value);
         }
-        else if (target.TryGetComponent(out TMP_Dropdown tmpDropdown)) tmpDropdown.value = int.Parse(option);
+        else if (target.TryGetComponent(out TMP_Dropdown tmpDropdown))
+        {
+            int value = int.Parse(option);
+            Handle(() => tmpDropdown.value = value);
+        }
         else throw new ArgumentException($"'{name}' is not a dropdown");
         FrameLoop.Step();
     }

@@ -9,7 +9,7 @@ public static class Program
 {
     public static void Main()
     {
-        Application.logMessageReceived += (message, stackTrace, type) => Console.WriteLine((type == LogType.Log ? "log" : type.ToString()) + ": " + message + (type == LogType.Exception ? " at " + stackTrace.Split(new[] { "\n" }, StringSplitOptions.None)[0].Trim() : ""));
+        Application.logMessageReceived += (message, stackTrace, type) => Console.WriteLine((type == LogType.Log ? "log" : type.ToString()) + ": " + message + (type == LogType.Exception ? " " + stackTrace.Split(new[] { "\n" }, StringSplitOptions.None)[0].Trim() : ""));
         Scenes.Register();
         SceneManager.LoadScene("Menu");
         FrameLoop.Step();

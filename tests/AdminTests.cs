@@ -95,6 +95,20 @@ public class AdminTests
     }
 
     [Fact]
+    public void AnErrorThrownByASaveIsLoggedAndTheGameGoesOn()
+    {
+        Campus.Start("Admin");
+        Player.Click("Tools Button");
+        Player.Click("Edit Professors");
+        Player.Click("EditProfessorsUI Rows/Ana Cruz");
+        Player.Click("Close EditProfessorsUI");
+        Player.Type("Edit Name", "Ana Lim");
+        Player.Click("Save Professor");
+        Assert.Single(Campus.Errors, e => e.StartsWith("NullReferenceException"));
+        Assert.Equal("Ana Lim", Campus.Scalar("SELECT name FROM professors WHERE id=1"));
+    }
+
+    [Fact]
     public void DeletingAProfessorRemovesTheRow()
     {
         Campus.Start("Admin");
