@@ -70,6 +70,8 @@ public class ScriptsTests
         Campus.Start();
         Mesh mesh = Campus.Find("Water").GetComponent<MeshFilter>().mesh;
         Assert.Equal(21 * 11, mesh.vertices.Length);
+        Assert.Equal(new Vector3(0, 0, 1), mesh.vertices[21]);
+        Assert.Equal(new Vector3(20, 0, 10), mesh.vertices[21 * 11 - 1]);
         Assert.Equal(6 * 20 * 10, mesh.triangles.Length);
         Assert.Equal(new[] { 0, 21, 1, 1, 21, 22 }, new System.ArraySegment<int>(mesh.triangles, 0, 6));
         Assert.Equal(0f, mesh.uv[0].x);

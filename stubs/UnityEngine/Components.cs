@@ -70,12 +70,17 @@ namespace UnityEngine
         public Mesh mesh { get; set; }
     }
 
+    /// <summary>As in Unity, an array is copied when it is set and when it is read.</summary>
     public class Mesh : Object
     {
-        public Vector3[] vertices { get; set; } = new Vector3[0];
-        public int[] triangles { get; set; } = new int[0];
-        public Vector2[] uv { get; set; } = new Vector2[0];
-        public Vector4[] tangents { get; set; } = new Vector4[0];
+        Vector3[] vertexArray = new Vector3[0];
+        int[] triangleArray = new int[0];
+        Vector2[] uvArray = new Vector2[0];
+        Vector4[] tangentArray = new Vector4[0];
+        public Vector3[] vertices { get { return (Vector3[])vertexArray.Clone(); } set { vertexArray = (Vector3[])value.Clone(); } }
+        public int[] triangles { get { return (int[])triangleArray.Clone(); } set { triangleArray = (int[])value.Clone(); } }
+        public Vector2[] uv { get { return (Vector2[])uvArray.Clone(); } set { uvArray = (Vector2[])value.Clone(); } }
+        public Vector4[] tangents { get { return (Vector4[])tangentArray.Clone(); } set { tangentArray = (Vector4[])value.Clone(); } }
         public void RecalculateBounds() { }
         public void RecalculateNormals() { }
     }
