@@ -120,7 +120,7 @@ public static class Scenes
         info.departmentInfo = Obj("Department Info", info.transform);
         info.departmentPrefab = Text("Department", info.departmentInfo.transform).gameObject;
         info.gameObject.AddComponent<ResultClickHandler>();
-        Btn("Locate", info.transform, info.FindObject);
+        Btn("Locate", info.transform, info.FindObject, info.GetComponent<Popup>().Close);
         Btn("Close Information", info.transform, info.GetComponent<Popup>().Close);
 
         OfficesList officeRow = Row("Office Row", templates, info.gameObject).AddComponent<OfficesList>();

@@ -84,6 +84,21 @@ public class SearchTests
     }
 
     [Fact]
+    public void ASecondResultFillsItsOwnWindowWhichLocateCloses()
+    {
+        Campus.Start();
+        Player.Click("Open Search");
+        Player.Type("Search Field", "e");
+        Player.Click("Search Button");
+        Player.Click("Search Results/Ben Reyes");
+        Player.Click("Search Results/Registrar");
+        Assert.Equal("Registrar", Campus.Text("Information Window(Clone)/Name"));
+        Player.Click("Locate");
+        Assert.Equal("Registrar", Campus.Text("Office Name"));
+        Assert.Equal("Ben Reyes", Campus.Text("Information Window(Clone)/Name"));
+    }
+
+    [Fact]
     public void LocatingAnOfficeZoomsToItAndShowsItsDirections()
     {
         Campus.Start();
@@ -108,7 +123,7 @@ public class SearchTests
         Assert.Equal("2", Campus.Text("Information Window(Clone)/Level"));
         Player.Click("Locate");
         Assert.Null(GameObject.FindGameObjectWithTag("ProfessorUI"));
-        Assert.Equal("Level 2", Campus.Text("Information Window(Clone)/Level"));
+        Assert.Null(GameObject.Find("Information Window(Clone)"));
         Assert.Equal(new[] { "Dean Office", "Level 2" }, new[] { Campus.Text("Office Name"), Campus.Text("Office Level") });
         Assert.Equal("L2", Campus.Text("Level Text"));
         Assert.Equal(MapManager.officesList.FindIndex(o => o.RoomName == "Dean Office"), InformationWindow.selectedIndex);

@@ -118,7 +118,7 @@ namespace UnityEngine
         public static GameObject Find(string name)
         {
             string[] path = name.Split('/');
-            return FrameLoop.objects.FirstOrDefault(o => o.activeInHierarchy && Matches(o.transform, path, path.Length - 1));
+            return FrameLoop.objects.LastOrDefault(o => o.activeInHierarchy && Matches(o.transform, path, path.Length - 1));
         }
 
         static bool Matches(Transform t, string[] path, int i)
@@ -127,9 +127,10 @@ namespace UnityEngine
             return i == 0 || Matches(t.parent, path, i - 1);
         }
 
+        /// <summary>Where several active objects carry the tag, the one made last (the popup opened last).</summary>
         public static GameObject FindGameObjectWithTag(string tag)
         {
-            return FrameLoop.objects.FirstOrDefault(o => o.activeInHierarchy && o.tag == tag);
+            return FrameLoop.objects.LastOrDefault(o => o.activeInHierarchy && o.tag == tag);
         }
     }
 
