@@ -114,7 +114,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>An active object by name, or by a path of names "A/B" down its parents.</summary>
+        /// <summary>An active object by name, or by a path of names "A/B" down its parents; of several, the one made last.</summary>
         public static GameObject Find(string name)
         {
             string[] path = name.Split('/');
