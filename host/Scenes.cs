@@ -194,6 +194,7 @@ public static class Scenes
         loginSuccess.GetComponent<Popup>().destroyTime = 2f;
         loginSuccess.AddComponent<PopupSeconds>().popup = loginSuccess.GetComponent<Popup>();
         Text("Message", loginSuccess.transform, "Welcome, admin");
+        Btn("Add Tool Button", loginSuccess.transform, buttons.AddToolButton);
 
         // The overlay's buttons and windows.
         Btn("Open Categories", ui, buttons.OpenCategoryWindow);
@@ -205,7 +206,6 @@ public static class Scenes
         Btn("Browse Directions", ui, buttons.OpenBroseDirectionsWindow);
         Btn("Toggle Drawing", ui, buttons.ToggleDrawing);
         Btn("Remove Tool Button", ui, buttons.RemoveToolButton);
-        Btn("Add Tool Button", ui, buttons.AddToolButton);
         Opener("Open Professors", ui, professorsWindow.gameObject);
         Opener("Open Offices", ui, officesWindow.gameObject);
         Opener("Open Departments", ui, departmentsWindow.gameObject);

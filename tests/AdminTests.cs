@@ -16,19 +16,24 @@ public class AdminTests
     }
 
     [Fact]
-    public void TheRightCredentialsLogInAndThePopupCloses()
+    public void TheRightCredentialsLogInAndThePopupGivesTheTools()
     {
-        Campus.Start("Admin");
+        Campus.Start();
+        Assert.Null(GameObject.Find("Add Tool Button"));
+        Assert.Null(GameObject.Find("Tools Button"));
         Login("admin", "secret");
         Assert.Null(GameObject.Find("Invalid Credentials"));
         Assert.Null(GameObject.Find("Login Popup"));
         Assert.NotNull(GameObject.Find("Login Success(Clone)"));
         Assert.False(Campus.Find("Focal Point").GetComponent<CameraControl>().enabled);
+        Player.Click("Login Success(Clone)/Add Tool Button");
         Player.Wait(2.1f);
         Assert.Null(GameObject.Find("Login Success(Clone)"));
         Assert.Null(GameObject.Find("Login Window"));
         Assert.True(Campus.Find("Focal Point").GetComponent<CameraControl>().enabled);
         Assert.True(MapManager.officesList[0].mouseInteraction.usingEvent);
+        Player.Click("Tools Button");
+        Assert.NotNull(GameObject.Find("Tools Window"));
     }
 
     [Theory]
@@ -36,8 +41,9 @@ public class AdminTests
     [InlineData("", "")]
     public void WrongCredentialsShowTheFailure(string username, string password)
     {
-        Campus.Start("Admin");
+        Campus.Start();
         Login(username, password);
+        Assert.Null(GameObject.Find("Add Tool Button"));
         Assert.NotNull(GameObject.Find("Invalid Credentials"));
         Assert.NotNull(GameObject.Find("Login Popup"));
         Assert.Null(GameObject.Find("Login Success(Clone)"));
@@ -155,7 +161,5 @@ public class AdminTests
         Assert.NotNull(GameObject.Find("Reset Button"));
         Player.Click("Remove Tool Button");
         Assert.Null(GameObject.Find("Tools Button"));
-        Player.Click("Add Tool Button");
-        Assert.NotNull(GameObject.Find("Tools Button"));
     }
 }
