@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Pathfinding;
+using Shapes;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -121,17 +122,19 @@ public static class Player
             if (!window.activeInHierarchy || window.name == "Templates") continue;
             string[] texts = Texts(window).ToArray();
             if (texts.Length == 1 && texts[0] == "<" + window.name + ">") buttons.Add(texts[0]);
-            else if (texts.Length > 0) screen.AppendLine($"[{window.name}] {string.Join(" | ", texts)}");
+            else screen.AppendLine($"[{window.name}] {string.Join(" | ", texts)}".TrimEnd());
         }
         screen.AppendLine("buttons " + string.Join(" ", buttons));
+        if (OverlayButton.instance.browseDirectionsWindow.activeInHierarchy) screen.AppendLine($"route line {Draw.polyline.Length} points, last {Draw.polyline.LastOrDefault()}");
+        if (EventSystem.current.currentSelectedGameObject != null) screen.AppendLine("selected " + EventSystem.current.currentSelectedGameObject.name);
         return screen.ToString().TrimEnd();
     }
 
     static IEnumerable<string> Texts(GameObject o)
     {
         if (!o.activeInHierarchy) yield break;
-        if (o.TryGetComponent(out Text text) && text.text != "" && text.color.a > 0) yield return text.text;
-        if (o.TryGetComponent(out TMP_Text tmp) && tmp.text != "") yield return tmp.text;
+        if (o.TryGetComponent(out Text text) && text.enabled && text.text != "" && text.color.a > 0) yield return text.text;
+        if (o.TryGetComponent(out TMP_Text tmp) && tmp.enabled && tmp.text != "") yield return tmp.text;
         if (o.TryGetComponent(out Button _) && o.transform.childCount == 0) yield return "<" + o.name + ">";
         for (int i = 0; i < o.transform.childCount; i++)
         {

@@ -1,4 +1,5 @@
-// Stand-in for the Shapes package (a renderer): nothing is drawn; a polyline keeps its points.
+// Stand-in for the Shapes package (a renderer): nothing is drawn; a polyline keeps its points, and
+// the one drawn last is kept as the screen would show it.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -29,6 +30,9 @@ namespace Shapes
         }
 
         public static IDisposable Command(Camera cam) { return new DrawCommand(); }
-        public static void Polyline(PolylinePath path, bool closed, float thickness, Color color) { }
+        /// <summary>The points of the polyline drawn last, as a renderer leaves it on the screen.</summary>
+        public static Vector3[] polyline = new Vector3[0];
+
+        public static void Polyline(PolylinePath path, bool closed, float thickness, Color color) { polyline = path.points.ToArray(); }
     }
 }
