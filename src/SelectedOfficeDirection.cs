@@ -246,6 +246,7 @@ public class SelectedOfficeDirection : MonoBehaviour
         if (StairsInfo.nudasRegalaBuildingStairsList.Count > 1)
         {
             GotoLevel.instance.availableRoute.SetActive(true);
+            GotoLevel.instance.totalRoute.enabled = true;
             GotoLevel.instance.totalRoute.text = StairsInfo.nudasRegalaBuildingStairsList.Count.ToString();
         }
         else
@@ -354,8 +355,8 @@ public class SelectedOfficeDirection : MonoBehaviour
     {
         
         
-        // Same 1-based route choice as NudasRegalaBldgNavigation. This version also re-enables
-        // totalRoute, which the nearest-stairs methods disable.
+        // Same 1-based route choice as NudasRegalaBldgNavigation. Both re-enable totalRoute, which
+        // the nearest-stairs methods disable.
         if (StairsInfo.ceafaBuildingStairsList.Count > 1)
         {
             GotoLevel.instance.availableRoute.SetActive(true);

@@ -85,7 +85,13 @@ public class DirectionsTests
     [Fact]
     public void TheRoutePickerStepsThroughTheStairsAndWraps()
     {
-        DirectionsTo("Level 3", "College of Education");
+        DirectionsTo("Level 2", "Admin Building");
+        Player.Click("Close Directions");
+        Player.Click("Open Departments");
+        Player.Click("Department Rows/College of Business and Public Administration");
+        Player.Click("Locate");
+        Player.Click("Get Directions");
+        Assert.True(GotoLevel.instance.totalRoute.enabled);
         Assert.Equal("2", Campus.Text("Total Route"));
         Player.Click("Right Route");
         Assert.Equal("2", Campus.Text("Selected Route"));
