@@ -14,6 +14,7 @@ public class ChangeInput : MonoBehaviour
     }
     void Update()
     {
+        if (system.currentSelectedGameObject == null) return;
         if (Input.GetKeyDown(KeyCode.Tab) && Input.GetKey(KeyCode.LeftShift))
         {
             Selectable previous = system.currentSelectedGameObject.GetComponent<Selectable>().FindSelectableOnUp();

@@ -40,6 +40,7 @@ public class GetRemainingPath : MonoBehaviour
 
         ai.GetRemainingPath(visualizedPath, out stale);
         lineRenderer.positionCount = visualizedPath.Count;
+        lineRenderer.SetPositions(visualizedPath.ToArray());
 
         if (lineRenderer.positionCount <= 3) 
         {
@@ -48,8 +49,6 @@ public class GetRemainingPath : MonoBehaviour
         }
 
         animator.SetBool("IsWalking", true);
-
-        lineRenderer.SetPositions(visualizedPath.ToArray());
     }
 
     void OnControllerColliderHit(ControllerColliderHit hit)

@@ -98,7 +98,7 @@ public class OverlayButton : MonoBehaviour
     /// 0.25 ahead, reaching 1.25 clamped as 1.
     /// </summary>
     public IEnumerator FadeInVideo(){
-        for (float f = 0.05f; f <= 1; f += 0.05f)
+        for (float f = 0.05f; f < 1.025f; f += 0.05f)
         {
             Color c = rawImage.color;
             Color c1 = background.color;

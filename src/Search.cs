@@ -156,8 +156,8 @@ public class Search : MonoBehaviour
             {
                 // Disable all the lists
                 list.SetActive(false);
-                SuggestionPrefab.SetActive(true);
             }
+            SuggestionPrefab.SetActive(true);
         } else {           
             SuggestionPrefab.SetActive(false);
             foreach (GameObject list in lists)
