@@ -9,9 +9,7 @@ public class EditClickHandler : MonoBehaviour
 {
     void Start()
     {
-        var value = EventSystem.current.currentSelectedGameObject.name;
-
-        var getinputfield = GameObject.FindGameObjectWithTag("EditProfessorForm").GetComponent<ProfessorList>();
+        var professorForm = GameObject.FindGameObjectWithTag("EditProfessorForm").GetComponent<ProfessorList>();
 
         // Get ID
         int id = EventSystem.current.currentSelectedGameObject.GetComponent<ProfessorList>().id;
@@ -24,19 +22,19 @@ public class EditClickHandler : MonoBehaviour
         while (reader.Read())
         {
             int Id = reader.GetInt32(0);
-            string namePrefab = reader.GetString(1);
-            string descriptionPrefab = reader.GetString(3);
+            string name = reader.GetString(1);
+            string description = reader.GetString(3);
             reader.GetString(5);
-            string departmentPrefab = reader.GetString(6);
-            string officePrefab = reader.GetString(7);
+            string department = reader.GetString(6);
+            string office = reader.GetString(7);
 
             // set values to prefabs
-            getinputfield.id = Id;
-            getinputfield.namePrefab.GetComponent<InputField>().text = namePrefab;
+            professorForm.id = Id;
+            professorForm.namePrefab.GetComponent<InputField>().text = name;
 
-            getinputfield.descriptionPrefab.GetComponent<InputField>().text = descriptionPrefab;
+            professorForm.descriptionPrefab.GetComponent<InputField>().text = description;
 
-            StartCoroutine(LoadDropdownAfterSeconds(0.05f, getinputfield, departmentPrefab, officePrefab));
+            StartCoroutine(LoadDropdownAfterSeconds(0.05f, professorForm, department, office));
 
         }
 

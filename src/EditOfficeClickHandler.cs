@@ -8,9 +8,7 @@ public class EditOfficeClickHandler : MonoBehaviour
 {
     void Start()
     {
-        var value = EventSystem.current.currentSelectedGameObject.name;
-
-        var getinputfield = GameObject.FindGameObjectWithTag("EditOfficeForm").GetComponent<OfficesList>();
+        var officeForm = GameObject.FindGameObjectWithTag("EditOfficeForm").GetComponent<OfficesList>();
 
         // Get ID
         int id = EventSystem.current.currentSelectedGameObject.GetComponent<OfficesList>().id;
@@ -23,17 +21,17 @@ public class EditOfficeClickHandler : MonoBehaviour
         while (reader.Read())
         {
             int Id = reader.GetInt32(0);
-            string namePrefab = reader.GetString(1);
-            string descriptionPrefab = reader.GetString(2);
-            string location = reader.GetString(4);
-            string levelPrefab = reader.GetString(5);
+            string name = reader.GetString(1);
+            string description = reader.GetString(2);
+            string level = reader.GetString(4);
+            string location = reader.GetString(5);
 
             // set values to prefabs
-            getinputfield.id = Id;
-            getinputfield.namePrefab.GetComponent<InputField>().text = namePrefab;
-            getinputfield.descriptionPrefab.GetComponent<InputField>().text = descriptionPrefab;
-            getinputfield.levelPrefab.GetComponent<Text>().text = location;
-            getinputfield.deparmentLocationPrefab.GetComponent<Text>().text = levelPrefab;
+            officeForm.id = Id;
+            officeForm.namePrefab.GetComponent<InputField>().text = name;
+            officeForm.descriptionPrefab.GetComponent<InputField>().text = description;
+            officeForm.levelPrefab.GetComponent<Text>().text = level;
+            officeForm.deparmentLocationPrefab.GetComponent<Text>().text = location;
         }
 
         dbConnection.Close();

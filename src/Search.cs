@@ -37,7 +37,7 @@ public class Search : MonoBehaviour
         
         // Professors are created first, then departments, then offices. SearchList walks the list
         // in this order, so professors win when the eight-result cap is reached.
-        CreatProfessorList();
+        CreateProfessorList();
         CreateDepartmentList();
         CreateOfficeList();
     }
@@ -56,9 +56,9 @@ public class Search : MonoBehaviour
             // these reads. GetString throws on a NULL cell.
             int id = reader.GetInt32(0);
             string name = reader.GetString(1);
-            string department = reader.GetString(2);
+            string description = reader.GetString(2);
             string level = reader.GetString(4);
-            string deparmentLocation = reader.GetString(5);
+            string departmentLocation = reader.GetString(5);
 
             GameObject listObject = Instantiate(OfficeResultPrefab, parent);
             // The id is copied onto the item so ResultClickHandler can pass it to
@@ -66,16 +66,16 @@ public class Search : MonoBehaviour
             listObject.GetComponent<OfficesList>().id = id;
             listObject.name = name;
             listObject.GetComponent<OfficesList>().namePrefab.GetComponent<Text>().text = name;
-            listObject.GetComponent<OfficesList>().descriptionPrefab.GetComponent<Text>().text = department;
+            listObject.GetComponent<OfficesList>().descriptionPrefab.GetComponent<Text>().text = description;
             listObject.GetComponent<OfficesList>().levelPrefab.GetComponent<Text>().text = level;
-            listObject.GetComponent<OfficesList>().deparmentLocationPrefab.GetComponent<Text>().text = deparmentLocation;
+            listObject.GetComponent<OfficesList>().deparmentLocationPrefab.GetComponent<Text>().text = departmentLocation;
             // Items start hidden; SearchList alone decides which ones show.
             listObject.SetActive(false);
             lists.Add(listObject);
         }
         dbcon.Close();
     }
-    private void CreatProfessorList()
+    private void CreateProfessorList()
     {
         IDbConnection dbcon = OpenDatabase.CreateAndOpenDatabase();
         IDbCommand dbcmd = dbcon.CreateCommand();
@@ -87,20 +87,20 @@ public class Search : MonoBehaviour
         {
             int id = reader.GetInt32(0);
             string name = reader.GetString(1);
-            string department = reader.GetString(3);
+            string description = reader.GetString(3);
             string level = reader.GetString(5);
-            string departmenNameLocation = reader.GetString(6);
+            string departmentNameLocation = reader.GetString(6);
             string officeNameLocation = reader.GetString(7);
             
             GameObject listObject = Instantiate(ProfessorResultPrefab, parent);
             listObject.name = name;
             listObject.GetComponent<ProfessorList>().id = id;
             listObject.GetComponent<ProfessorList>().namePrefab.GetComponent<Text>().text = name;
-            listObject.GetComponent<ProfessorList>().descriptionPrefab.GetComponent<Text>().text = department;
+            listObject.GetComponent<ProfessorList>().descriptionPrefab.GetComponent<Text>().text = description;
             // The level is stored bare and shown with a "Level " prefix, for example "2" becomes
             // "Level 2".
             listObject.GetComponent<ProfessorList>().levelPrefab.GetComponent<Text>().text = "Level " + level;
-            listObject.GetComponent<ProfessorList>().departmentPrefab.GetComponent<Text>().text = departmenNameLocation;
+            listObject.GetComponent<ProfessorList>().departmentPrefab.GetComponent<Text>().text = departmentNameLocation;
             listObject.GetComponent<ProfessorList>().officePrefab.GetComponent<Text>().text = officeNameLocation;
             listObject.SetActive(false);
             lists.Add(listObject);
@@ -193,9 +193,9 @@ public class Search : MonoBehaviour
                         list.SetActive(false);
                     }
                 }
-                else if (list.TryGetComponent(out DepartmentsList categoryList))
+                else if (list.TryGetComponent(out DepartmentsList departmentList))
                 {
-                    if (categoryList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery) && count < 8)
+                    if (departmentList.namePrefab.GetComponent<Text>().text.ToLower().Contains(searchQuery) && count < 8)
                     {
                         if (count < 8)
                         {
