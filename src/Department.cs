@@ -22,7 +22,7 @@ public class Department : MonoBehaviour
         while (reader.Read())
         {
             int id = reader.GetInt32(0);
-            string string_ = reader.GetString(1);
+            string name = reader.GetString(1);
             string description = reader.GetString(2);
             string image = reader.GetString(3);
             string level = reader.GetString(4);
@@ -31,9 +31,9 @@ public class Department : MonoBehaviour
 
             // Instantiate to UI as a Prefab
             GameObject department = Instantiate(listPrefab, parent);
-            department.name = string_;
+            department.name = name;
             department.GetComponentInChildren<DepartmentsList>().id = id;
-            department.GetComponentInChildren<DepartmentsList>().namePrefab.GetComponent<Text>().text = string_;
+            department.GetComponentInChildren<DepartmentsList>().namePrefab.GetComponent<Text>().text = name;
             department.GetComponentInChildren<DepartmentsList>().descriptionPrefab.GetComponent<Text>().text = description;
             department.GetComponentInChildren<DepartmentsList>().levelPrefab.GetComponent<Text>().text = level;
 
@@ -62,12 +62,8 @@ public class Department : MonoBehaviour
     {
         // For Incasesensitive Word Checker
         string word = searchField.text.ToLower();
-        int len = word.Length;
-
-        int count = 0;
         foreach (var department in lists)
         {
-            count++;
             if (department.GetComponentInChildren<DepartmentsList>().namePrefab.GetComponent<Text>().text.ToLower().Contains(word) ||
                 department.GetComponentInChildren<DepartmentsList>().descriptionPrefab.GetComponent<Text>().text.ToLower().Contains(word))
             {

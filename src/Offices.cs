@@ -28,19 +28,19 @@ public class Offices : MonoBehaviour{
         
         IDbConnection dbConnection = OpenDatabase.CreateAndOpenDatabase();
         
-        IDbCommand dbCommand4 = dbConnection.CreateCommand();
+        IDbCommand dbCommand = dbConnection.CreateCommand();
         // Column order is fixed by index below: 0 id, 1 name, 2 description, 3 image path, 4
         // level, 5 department.
-        dbCommand4.CommandText = "SELECT * FROM offices order by name";
-        IDataReader reader4 = dbCommand4.ExecuteReader();
+        dbCommand.CommandText = "SELECT * FROM offices order by name";
+        IDataReader reader = dbCommand.ExecuteReader();
         
-        while(reader4.Read()){
-            int id = reader4.GetInt32(0);
-            string name = reader4.GetString(1);
-            string description = reader4.GetString(2);
-            string imagePath = reader4.GetString(3);
-            string level = reader4.GetString(4);
-            string department = reader4.GetString(5);
+        while(reader.Read()){
+            int id = reader.GetInt32(0);
+            string name = reader.GetString(1);
+            string description = reader.GetString(2);
+            string imagePath = reader.GetString(3);
+            string level = reader.GetString(4);
+            string department = reader.GetString(5);
 
             GameObject list = Instantiate(listPrefab, parent);
             list.name = name;
@@ -53,8 +53,8 @@ public class Offices : MonoBehaviour{
             // The literal "none" marks a row without an image; the prefab's default sprite is
             // kept.
             if(imagePath != "none"){
-                Sprite spri = Resources.Load<Sprite>(imagePath);
-                list.GetComponentInChildren<OfficesList>().imagePrefab.GetComponent<Image>().sprite = spri;
+                Sprite sprite = Resources.Load<Sprite>(imagePath);
+                list.GetComponentInChildren<OfficesList>().imagePrefab.GetComponent<Image>().sprite = sprite;
             }
 
             list.SetActive(true);
@@ -76,11 +76,7 @@ public class Offices : MonoBehaviour{
     /// </summary>
     public void Search(){
         string searchText = searchField.text.ToLower();
-        int textLength = searchText.Length;
-
-        int index = 0;
         foreach(GameObject list in lists){
-            index++;
             if(list.GetComponentInChildren<OfficesList>().namePrefab.GetComponent<Text>().text.ToLower().Contains(searchText) || list.GetComponentInChildren<OfficesList>().descriptionPrefab.GetComponent<Text>().text.ToLower().Contains(searchText)){
                 list.SetActive(true);
             }

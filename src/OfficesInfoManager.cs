@@ -12,20 +12,20 @@ public class OfficesInfoManager : MonoBehaviour{
     private void Start(){
         IDbConnection dbConnection = OpenDatabase.CreateAndOpenDatabase();
         
-        IDbCommand dbCommand4 = dbConnection.CreateCommand();
-        dbCommand4.CommandText = "SELECT * FROM offices WHERE ID= @id";
-        IDbDataParameter idParameter = dbCommand4.CreateParameter();
+        IDbCommand dbCommand = dbConnection.CreateCommand();
+        dbCommand.CommandText = "SELECT * FROM offices WHERE ID= @id";
+        IDbDataParameter idParameter = dbCommand.CreateParameter();
         idParameter.ParameterName = "@id";
         // Id is bound as text; SQLite type affinity lets it compare with the integer ID column.
         idParameter.Value = officesInfo.RoomID.ToString();
-        dbCommand4.Parameters.Add(idParameter);
-        IDataReader reader4 = dbCommand4.ExecuteReader();
+        dbCommand.Parameters.Add(idParameter);
+        IDataReader reader = dbCommand.ExecuteReader();
 
-        while(reader4.Read()){
-            int id = reader4.GetInt32(0);
-            string name = reader4.GetString(1);
-            string level = reader4.GetString(4);
-            string department = reader4.GetString(5);
+        while(reader.Read()){
+            int id = reader.GetInt32(0);
+            string name = reader.GetString(1);
+            string level = reader.GetString(4);
+            string department = reader.GetString(5);
 
 
             // Only a row whose id equals RoomID registers the room, so a room missing from the

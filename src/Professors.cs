@@ -26,20 +26,20 @@ public class Professors : MonoBehaviour{
         }
 
         IDbConnection dbConnection = OpenDatabase.CreateAndOpenDatabase();
-        IDbCommand dbCommand4 = dbConnection.CreateCommand();
-        dbCommand4.CommandText = "SELECT * FROM professors ORDER BY name";
-        IDataReader reader4 = dbCommand4.ExecuteReader();
+        IDbCommand dbCommand = dbConnection.CreateCommand();
+        dbCommand.CommandText = "SELECT * FROM professors ORDER BY name";
+        IDataReader reader = dbCommand.ExecuteReader();
 
-        while(reader4.Read()){
-            int id = reader4.GetInt32(0);
-            string name = reader4.GetString(1);
+        while(reader.Read()){
+            int id = reader.GetInt32(0);
+            string name = reader.GetString(1);
             // Column 2 is skipped; the rest are read by fixed index: 3 description, 4 image, 5
             // level, 6 department, 7 office.
-            string description = reader4.GetString(3);
-            string imagePath = reader4.GetString(4);
-            string level = reader4.GetString(5);
-            string department = reader4.GetString(6);
-            string office = reader4.GetString(7);
+            string description = reader.GetString(3);
+            string imagePath = reader.GetString(4);
+            string level = reader.GetString(5);
+            string department = reader.GetString(6);
+            string office = reader.GetString(7);
 
             GameObject list = Instantiate(listPrefab, parent);
             list.name = name;
@@ -54,8 +54,8 @@ public class Professors : MonoBehaviour{
 
             // "none" means no photo; the default sprite stays.
             if(imagePath != "none"){
-                Sprite spri = Resources.Load<Sprite>(imagePath);
-                list.GetComponentInChildren<ProfessorList>().imagePrefab.GetComponent<Image>().sprite = spri;
+                Sprite sprite = Resources.Load<Sprite>(imagePath);
+                list.GetComponentInChildren<ProfessorList>().imagePrefab.GetComponent<Image>().sprite = sprite;
             }
 
             list.SetActive(true);
@@ -77,11 +77,7 @@ public class Professors : MonoBehaviour{
     /// </summary>
     public void Search(){
         string searchText = searchField.text.ToLower();
-        int textLength = searchText.Length;
-
-        int index = 0;
         foreach(GameObject list in lists){
-            index++;
             if(list.GetComponentInChildren<ProfessorList>().namePrefab.GetComponent<Text>().text.ToLower().Contains(searchText) || list.GetComponentInChildren<ProfessorList>().descriptionPrefab.GetComponent<Text>().text.ToLower().Contains(searchText)){
                 list.SetActive(true);
             }
