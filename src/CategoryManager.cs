@@ -36,13 +36,13 @@ public class CategoryManager : MonoBehaviour
             }
 
             // Instantiate to UI as a Prefab
-            GameObject category_ = Instantiate(CategoryPrefab, parent);
-            category_.name = category;
-            category_.GetComponentInChildren<Category>().namePrefab.GetComponent<Text>().text = category;
-            category_.GetComponentInChildren<Category>().ItemCountPrefab.GetComponent<Text>().text = count.ToString() + " Locations";
+            GameObject categoryObject = Instantiate(CategoryPrefab, parent);
+            categoryObject.name = category;
+            categoryObject.GetComponentInChildren<Category>().namePrefab.GetComponent<Text>().text = category;
+            categoryObject.GetComponentInChildren<Category>().ItemCountPrefab.GetComponent<Text>().text = count.ToString() + " Locations";
 
-            category_.SetActive(true);
-            CategoryGameObjectList.Add(category_);
+            categoryObject.SetActive(true);
+            CategoryGameObjectList.Add(categoryObject);
 
             dbConnection.Close();
         }

@@ -30,7 +30,7 @@ public class GotoLevel : MonoBehaviour
         int total = int.Parse(totalRoute.text);
         int count = int.Parse(selectedRoute.text);
 
-        if ((count - 1) + 1 >= int.Parse(totalRoute.text))
+        if (count >= total)
         {
             selectedRoute.text = "1";
             SelectedOfficeDirection.instance.GetDirections();

@@ -116,7 +116,7 @@ public class MapManager : MonoBehaviour{
     public static void DisableMouseInteractionScript(){
         for(int i = 0; i < officesList.Count; i++ ){
             officesList[i].mouseInteraction.usingEvent = false;
-            officesList[i].mouseInteraction.enabled = false;;
+            officesList[i].mouseInteraction.enabled = false;
         }
     }
 

@@ -17,13 +17,13 @@ public class Polylines : ImmediateModeShapeDrawer
     public Transform targetPosition;
     [SerializeField]
     private float animationDuration=5f;
-    private PolylinePath p;
+    private PolylinePath polylinePath;
     private PolylineJoins poly;
     private bool destroyed = false;
 
     void Awake()
     {
-        p = new PolylinePath();
+        polylinePath = new PolylinePath();
         // The path is computed once here, so both transforms must be assigned before Awake runs
         // and later moves are not followed.
         PathFinder();
@@ -70,18 +70,18 @@ public class Polylines : ImmediateModeShapeDrawer
     {
         using(Draw.Command(cam))
         {
-            Draw.Polyline(p, false, 1, Color.black);
+            Draw.Polyline(polylinePath, false, 1, Color.black);
         }    
     }
 
     /// <summary>
-    /// The destroyed flag keeps p from being disposed twice.
+    /// The destroyed flag keeps polylinePath from being disposed twice.
     /// </summary>
     void OnDestroy()
     {
         if (!destroyed)
         {
-            p.Dispose();
+            polylinePath.Dispose();
             destroyed = true;
         }
     }
@@ -108,7 +108,7 @@ public class Polylines : ImmediateModeShapeDrawer
 
                 for (int j = i + 1; j < pointsCount; j++)
                 {
-                   p.AddPoint(pos);
+                   polylinePath.AddPoint(pos);
                    DrawShapes(Camera.main);
                 }
                 yield return null;

@@ -13,10 +13,10 @@ public class PopupSeconds : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine(DestoyPopupAfterSeconds(popup.destroyTime));
+        StartCoroutine(DestroyPopupAfterSeconds(popup.destroyTime));
     }
 
-    IEnumerator DestoyPopupAfterSeconds(float destroyTime)
+    IEnumerator DestroyPopupAfterSeconds(float destroyTime)
     {
         yield return new WaitForSeconds(destroyTime);
         popup.Close();

@@ -345,8 +345,6 @@ public class SelectedOfficeDirection : MonoBehaviour
 
         isPointingToStairs = true;
         closestObjectIndex = multiTargetPath.chosenTarget;
-
-        closestObjectIndex = multiTargetPath.chosenTarget;
         aIDestinationSetter.target = StairsInfo.apiladoBuildingStairsList[closestObjectIndex].front;
         OverlayButton.instance.goToLevelWindow.GetComponent<GotoLevel>().textLocationPrefab.GetComponent<Text>().text = $"1. Go to {StairsInfo.apiladoBuildingStairsList[closestObjectIndex].locatedFrom}";
         previousStairsTarget = aIDestinationSetter.target;

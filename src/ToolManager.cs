@@ -200,7 +200,7 @@ public class ToolManager : MonoBehaviour
         string conn = "URI=file:" + "MyDatabase.sqlite"; //Path to database.
         IDbConnection dbconn;
 
-        dbconn = (IDbConnection)new SqliteConnection(conn);
+        dbconn = new SqliteConnection(conn);
         dbconn.Open(); //Open connection to the database.
         return dbconn;
     }

@@ -49,7 +49,7 @@ public class ScriptsTests
         Campus.Start();
         Player.Click("Browse Directions");
         Polylines route = Campus.Find("Route Line").GetComponent<Polylines>();
-        Shapes.PolylinePath path = (Shapes.PolylinePath)typeof(Polylines).GetField("p", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(route);
+        Shapes.PolylinePath path = (Shapes.PolylinePath)typeof(Polylines).GetField("polylinePath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(route);
         int early = path.Count;
         Player.Wait(1);
         Assert.True(path.Count > early);
