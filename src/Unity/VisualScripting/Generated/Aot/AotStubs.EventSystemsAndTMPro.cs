@@ -55,14 +55,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// compiler generate this closed generic type. The visual scripting runtime cannot
 			// create it at run time when there is no JIT. The type arguments must follow the
 			// operator signature in order: two operands, then the bool result.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The typed overload is referenced with the same operands, so it is compiled for this
 			// instantiation. The target is null because the operator is static and has no
 			// instance.
-			fi.Invoke(null, a, b);
+			invoker.Invoke(null, a, b);
 			// The overload that takes only the target is referenced as well, so its code also
 			// exists for this closed type in the build.
-			fi.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This invoker takes two type arguments, not three, because the truth test has one
 			// operand and a bool result. A three-argument invoker would not match op_Implicit, and
 			// the conversion's invoker would never be generated.
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The argument order of this invoker is the same as in the inequality stubs. Both
 			// operators share the signature (Object, Object) returning bool, so the generic type
 			// generated here is the same closed type.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -122,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -234,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -277,9 +277,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -287,9 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -309,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -330,9 +330,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -341,9 +341,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -387,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -462,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -499,9 +499,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -510,9 +510,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -520,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -542,9 +542,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -563,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -574,9 +574,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -588,9 +588,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -631,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -642,9 +642,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -652,9 +652,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -674,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a != b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool _ = a;
-			StaticFunctionInvoker<UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool _ = a == b;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			fi.Invoke(null, a, b);
-			fi.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 	}
 
